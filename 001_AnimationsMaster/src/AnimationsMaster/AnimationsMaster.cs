@@ -854,7 +854,7 @@ namespace AnimationsMaster
 					textEquivalence.Text = string.Empty;
 					foreach (Animation equivalentAnimation in m_CurrentAnimation.EquivalenceList)
 					{
-						int whoFrom = equivalentAnimation.EquivalenceLink.UnknownFloat_06;
+						int whoFrom = (int)equivalentAnimation.EquivalenceLink.UnknownFloat_06;
 						textEquivalence.Text += equivalentAnimation.ToString() + "\r\n";
 					}
 				}
