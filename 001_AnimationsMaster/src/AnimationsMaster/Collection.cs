@@ -309,7 +309,10 @@ namespace AnimationsMaster
                 if (m_CollectedAnimations[i] == removedAnimation)
                     removed = true;
                 else if (removed == true)
+                {
                     m_CollectedAnimations[i - 1] = m_CollectedAnimations[i];
+                    MoveEntryData(i, i - 1);
+                }
             }
 
             m_NCollectedAnimations--;
@@ -319,12 +322,39 @@ namespace AnimationsMaster
         }
 
         /// <summary>
+        /// Moves the data kept beside an entry (the six-short entries' extra shorts, the type 6
+        /// rows) along with it, so Save writes each entry's own data.
+        /// </summary>
+        private void MoveEntryData(int from, int to)
+        {
+            if (m_UnknownAdditional_0 != null)
+            {
+                m_UnknownAdditional_0[to] = m_UnknownAdditional_0[from];
+                m_UnknownAdditional_2[to] = m_UnknownAdditional_2[from];
+                m_UnknownAdditional_4[to] = m_UnknownAdditional_4[from];
+                m_UnknownAdditional_6[to] = m_UnknownAdditional_6[from];
+                m_UnknownAdditional_8[to] = m_UnknownAdditional_8[from];
+            }
+            if (m_Type6Arrays != null)
+                for (int j = 0; j < 16; j++)
+                    m_Type6Arrays[to, j] = m_Type6Arrays[from, j];
+        }
+
+        /// <summary>
         /// Appends at the end; duplicates are not checked.
         /// </summary>
         public bool AddAnimation(Animation addedAnimation)
         {
             m_NCollectedAnimations++;
             Array.Resize(ref m_CollectedAnimations, m_NCollectedAnimations);
+            if (m_UnknownAdditional_0 != null)
+            {
+                Array.Resize(ref m_UnknownAdditional_0, m_NCollectedAnimations);
+                Array.Resize(ref m_UnknownAdditional_2, m_NCollectedAnimations);
+                Array.Resize(ref m_UnknownAdditional_4, m_NCollectedAnimations);
+                Array.Resize(ref m_UnknownAdditional_6, m_NCollectedAnimations);
+                Array.Resize(ref m_UnknownAdditional_8, m_NCollectedAnimations);
+            }
             m_CollectedAnimations[m_NCollectedAnimations - 1] = addedAnimation;
 
             return true;
