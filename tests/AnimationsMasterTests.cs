@@ -203,6 +203,7 @@ namespace GamesGraphicsMedia.Tests
 
             Field<ToolStripMenuItem>(form, "menuExit").PerformClick();
             Assert.DoesNotContain(form, Application.OpenForms.Cast<System.Windows.Forms.Form>());
+            TakeQuitMessage();
         }
     }
 }

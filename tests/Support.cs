@@ -44,11 +44,11 @@ namespace GamesGraphicsMedia.Tests
         }
 
         /// <summary>
-        /// Runs the action and answers each modal dialog it opens as a person would: prepare
-        /// gets the dialog's form (to fill in what the person would), then it closes with the
-        /// result. Returns the captions of the dialogs answered.
+        /// Runs the action and answers each modal dialog it opens as a person would: answer gets
+        /// the dialog's form, fills in what the person would and gives the button pressed.
+        /// Returns the captions of the dialogs answered.
         /// </summary>
-        public static List<string> Answering(DialogResult result, Action action, Action<Form> prepare = null)
+        public static List<string> Answering(Func<Form, DialogResult> answer, Action action)
         {
             List<string> captions = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -58,9 +58,7 @@ namespace GamesGraphicsMedia.Tests
                     if (form.Modal && form.Visible)
                     {
                         captions.Add(form.Text);
-                        if (prepare != null)
-                            prepare(form);
-                        form.DialogResult = result;
+                        form.DialogResult = answer(form);
                         return;
                     }
             };
@@ -75,6 +73,25 @@ namespace GamesGraphicsMedia.Tests
                 timer.Dispose();
             }
             return captions;
+        }
+
+        /// <summary>
+        /// After Application.Exit: runs a message loop, which takes the quit message Exit left
+        /// behind so that later dialogs of other tests still open.
+        /// </summary>
+        public static void TakeQuitMessage()
+        {
+            ApplicationContext context = new ApplicationContext();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) => context.ExitThread();
+            timer.Start();
+            Application.Run(context);
+            timer.Dispose();
+        }
+
+        public static List<string> Answering(DialogResult result, Action action)
+        {
+            return Answering(form => result, action);
         }
     }
 }
