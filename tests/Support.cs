@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -52,13 +53,30 @@ namespace GamesGraphicsMedia.Tests
         {
             List<string> captions = new List<string>();
             Timer timer = new Timer { Interval = 50 };
+            Form seen = null;
+            DateTime since = DateTime.Now;
             timer.Tick += (sender, e) =>
             {
                 foreach (Form form in Application.OpenForms)
                     if (form.Modal && form.Visible)
                     {
+                        // Mono's file dialogs read the folder on a thread of their own: give them
+                        // the time a person would take before answering.
+                        if (form != seen)
+                        {
+                            seen = form;
+                            since = DateTime.Now;
+                        }
+                        if (DateTime.Now - since < TimeSpan.FromMilliseconds(600))
+                            return;
                         captions.Add(form.Text);
-                        form.DialogResult = answer(form);
+                        DialogResult result = answer(form);
+                        // A file dialog takes its file name only through its own button.
+                        Button open = result == DialogResult.OK ? Buttons(form).FirstOrDefault(b => b.Text == "Open" || b.Text == "Save") : null;
+                        if (open != null)
+                            open.PerformClick();
+                        else
+                            form.DialogResult = result;
                         return;
                     }
             };
@@ -87,6 +105,17 @@ namespace GamesGraphicsMedia.Tests
             timer.Start();
             Application.Run(context);
             timer.Dispose();
+        }
+
+        static IEnumerable<Button> Buttons(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                if (child is Button)
+                    yield return (Button)child;
+                foreach (Button button in Buttons(child))
+                    yield return button;
+            }
         }
 
         public static List<string> Answering(DialogResult result, Action action)

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using FifaControls;
-using FifaLibrary;
+using FifaLibrary10;
 
 namespace KitDesignMaster
 {
