@@ -200,5 +200,186 @@ namespace GamesGraphicsMedia.Tests
             Call(form, "exitToolStripMenuItem_Click", form, EventArgs.Empty);
             Assert.True(form.IsDisposed);
         }
+
+        static readonly Color Green = Color.FromArgb(0, 255, 0);
+
+        static int Argb(int r, int g, int b) { return Color.FromArgb(r, g, b).ToArgb(); }
+
+        [Fact]
+        public void K8_ChangeColorsMapsTheAreasHues()
+        {
+            KDMForm form = Start();
+            Open(form, "toolStripButtonLoadPattern", Image());
+            Track(form, "trackHueMapRed", 120);
+            Assert.Equal(Green.ToArgb(), Pixel(form, 10, 10).ToArgb());
+            Assert.Equal(Argb(0, 0, 255), Pixel(form, 10, 1000).ToArgb());
+            Track(form, "trackSaturation", -125);
+            Assert.Equal(Argb(85, 85, 85), Pixel(form, 500, 10).ToArgb());
+            Track(form, "trackBrightness", 20);
+            Assert.Equal(Argb(105, 105, 105), Pixel(form, 500, 10).ToArgb());
+            F<Button>(form, "buttonResetChangeColors").PerformClick();
+            Assert.Equal(new[] { 0, 0, 0 }, new[] { "trackHueMapRed", "trackSaturation", "trackBrightness" }.Select(t => F<TrackBar>(form, t).Value));
+            Assert.Equal(Argb(255, 0, 0), Pixel(form, 10, 10).ToArgb());
+            form.Dispose();
+        }
+
+        [Fact]
+        public void K9_ColorWhiteTintsTheWhiteAndLeavesTheBlack()
+        {
+            KDMForm form = Start();
+            Open(form, "toolStripButtonLoadPattern", Image(Color.FromArgb(12, 0, 0), Color.FromArgb(255, 0, 0), Color.FromArgb(240, 240, 240)));
+            F<TabControl>(form, "tabPatternColorChange").SelectedTab = F<TabPage>(form, "pageRgb");
+            Track(form, "trackRedGain", 0);
+            Assert.Equal(Argb(0, 240, 240), Pixel(form, 10, 1000).ToArgb());
+            Assert.Equal(Argb(255, 0, 0), Pixel(form, 500, 10).ToArgb());
+            Track(form, "trackWhiteSensitivity", 8);
+            Assert.Equal(Argb(240, 240, 240), Pixel(form, 10, 1000).ToArgb());
+            Track(form, "trackHueMapRed", 240);
+            Assert.Equal(Argb(12, 0, 0), Pixel(form, 10, 10).ToArgb());
+            Track(form, "trackBlack", 0);
+            Assert.Equal(Argb(0, 0, 12), Pixel(form, 10, 10).ToArgb());
+            F<Button>(form, "buttonResetWhite").PerformClick();
+            Assert.Equal(new[] { 32, 16, 100 }, new[] { "trackWhiteSensitivity", "trackBlack", "trackRedGain" }.Select(t => F<TrackBar>(form, t).Value));
+
+            PickColor(form, "pictureNumberColor", Color.FromArgb(255, 0, 0));
+            Assert.Equal(Argb(240, 0, 0), Pixel(form, 10, 1000).ToArgb());
+            Assert.Equal(0, F<TrackBar>(form, "trackGreenGain").Value);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void K10_ColorPicturesShowAndSetTheAreasColours()
+        {
+            KDMForm form = Start();
+            Assert.False(F<PictureBox>(form, "picturePatternColor1").Visible);
+            Open(form, "toolStripButtonLoadPattern", Image());
+            Assert.Equal(new[] { Argb(255, 0, 0), Green.ToArgb(), Argb(0, 0, 255) }, new[] { 1, 2, 3 }.Select(i => F<PictureBox>(form, "picturePatternColor" + i).BackColor.ToArgb()));
+            PickColor(form, "picturePatternColor2", Color.FromArgb(200, 100, 0));
+            Assert.Equal(Argb(200, 100, 0), Pixel(form, 500, 10).ToArgb());
+            Assert.Equal(30, F<TrackBar>(form, "trackHueMapGreen").Value);
+
+            // The other layers follow the same rule through their own controls.
+            F<ToolStripComboBox>(form, "comboShowing").SelectedIndex = 0;
+            foreach (string layer in new[] { "Shorts", "Socks", "Collar" })
+            {
+                Open(form, "toolStripButtonLoad" + layer, Image());
+                F<TabControl>(form, "tabLayers").SelectedTab = F<TabPage>(form, "page" + layer);
+                PickColor(form, "picture" + layer + "Color1", Color.FromArgb(0, 0, 255));
+                Assert.Equal(240, F<TrackBar>(form, "track" + layer + "RedHue").Value);
+                Track(form, "track" + layer + "GreenHue", 0);
+                Assert.Equal(new[] { Argb(0, 0, 255), Argb(255, 0, 0) }, new[] { Pixel(form, 10, 10).ToArgb(), Pixel(form, 500, 10).ToArgb() });
+            }
+            form.Dispose();
+        }
+
+        [Fact]
+        public void K11_CreateAllColorsWritesTheFontInEachColour()
+        {
+            KDMForm form = Start();
+            Assert.False(F<ToolStripMenuItem>(form, "menuFonts").Available);
+            Click(form, "menuJerseyFont");
+            Assert.True(F<ToolStripMenuItem>(form, "menuFonts").Available);
+            Open(form, "toolStripButtonLoadPattern", Image(Color.Transparent, Color.White));
+            string folder = TempFolder();
+            FolderBrowserDialog dialog = F<FolderBrowserDialog>(form, "folderBrowserFonts");
+            Answering(f => { dialog.SelectedPath = folder; return DialogResult.OK; }, () => Click(form, "createAllColorsToolStripMenuItem"));
+            Assert.Equal(new[] { "0000FF.png", "00FF00.png", "FF0000.png", "FFFFFF.png" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
+            using (Bitmap font = new Bitmap(Path.Combine(folder, "00FF00.png")))
+            {
+                Assert.Equal(new Size(512, 256), font.Size);
+                Assert.Equal(Green.ToArgb(), font.GetPixel(500, 10).ToArgb());
+                Assert.Equal(0, font.GetPixel(10, 10).A);
+            }
+            Assert.Equal(Color.White.ToArgb(), Pixel(form, 500, 10).ToArgb());
+            form.Dispose();
+        }
+
+        static KDMForm WithLogo(out string logo)
+        {
+            KDMForm form = Start();
+            Open(form, "toolStripButtonLoadPattern", Image(Color.Red));
+            F<TabControl>(form, "tabLayers").SelectedTab = F<TabPage>(form, "pageLogos");
+            logo = Image(Color.Black, Color.White, Color.White, Color.White);
+            Open(form, "buttonAddLogo", logo);
+            return form;
+        }
+
+        [Fact]
+        public void K12_LogosAddRemoveReloadAndSelect()
+        {
+            string logo;
+            KDMForm form = WithLogo(out logo);
+            ToolStripComboBox combo = F<ToolStripComboBox>(form, "comboLogo");
+            Assert.Equal(1, combo.Items.Count);
+            Assert.Same(combo.Items[0], combo.SelectedItem);
+            Assert.NotNull(F<PictureBox>(form, "pictureLogo").Image);
+            Assert.Equal(Argb(0, 0, 0), Pixel(form, 0, 0).ToArgb());
+            F<NumericUpDown>(form, "numericXPosition").Value = 40;
+
+            Open(form, "buttonAddLogo", Image(Color.Yellow));
+            Assert.Equal(0m, F<NumericUpDown>(form, "numericXPosition").Value);
+            combo.SelectedIndex = 0;
+            Assert.Equal(40m, F<NumericUpDown>(form, "numericXPosition").Value);
+            File.Copy(Image(Color.Blue), logo, true);
+            Click(form, "ButtonReloadLogo");
+            Assert.Equal(Argb(0, 0, 255), Pixel(form, 40, 0).ToArgb());
+            Click(form, "buttonRemoveLogo");
+            Assert.Equal(1, combo.Items.Count);
+            Assert.Equal(Argb(255, 0, 0), Pixel(form, 40, 0).ToArgb());
+            Assert.Equal(Color.Yellow.ToArgb(), Pixel(form, 0, 0).ToArgb());
+            form.Dispose();
+        }
+
+        [Fact]
+        public void K13_TheLogosSettingsChangeHowItIsDrawn()
+        {
+            string logo;
+            KDMForm form = WithLogo(out logo);
+            F<NumericUpDown>(form, "numericXPosition").Value = 100;
+            F<NumericUpDown>(form, "numericYPosition").Value = 50;
+            Assert.Equal(Argb(0, 0, 0), Pixel(form, 100, 50).ToArgb());
+            F<NumericUpDown>(form, "numericScale").Value = 3;
+            Assert.Equal(3m, F<NumericUpDown>(form, "numericScaleY").Value);
+            Assert.False(F<NumericUpDown>(form, "numericScaleY").Enabled);
+            Assert.Equal(Argb(255, 255, 255), Pixel(form, 104, 54).ToArgb());
+            F<CheckBox>(form, "checkLinkScale").Checked = false;
+            Assert.True(F<NumericUpDown>(form, "numericScaleY").Enabled);
+            F<NumericUpDown>(form, "numericScaleY").Value = 1;
+            Assert.Equal(Argb(255, 0, 0), Pixel(form, 104, 54).ToArgb());
+
+            F<ComboBox>(form, "comboFlip").SelectedIndex = 1;
+            Assert.Equal(Argb(0, 0, 0), Pixel(form, 104, 50).ToArgb());
+            F<ComboBox>(form, "comboRotation").SelectedIndex = 2;
+            Assert.Equal(Argb(255, 255, 255), Pixel(form, 104, 50).ToArgb());
+            Assert.Equal(Argb(0, 0, 0), Pixel(form, 101, 51).ToArgb());
+
+            F<RadioButton>(form, "radioWhiteIsTransparent").Checked = true;
+            Assert.Equal(Argb(255, 0, 0), Pixel(form, 104, 50).ToArgb());
+            F<RadioButton>(form, "radioBlackIsTransparent").Checked = true;
+            Assert.Equal(Argb(255, 0, 0), Pixel(form, 101, 51).ToArgb());
+            Assert.Equal(Argb(255, 255, 255), Pixel(form, 104, 50).ToArgb());
+
+            Assert.False(F<PictureBox>(form, "pictureLogoColor").Visible);
+            F<CheckBox>(form, "checkApplyColorLogo").Checked = true;
+            Assert.True(F<PictureBox>(form, "pictureLogoColor").Visible);
+            PickColor(form, "pictureLogoColor", Color.FromArgb(0, 0, 255));
+            Assert.Equal(Argb(0, 0, 255), Pixel(form, 104, 50).ToArgb());
+            form.Dispose();
+        }
+
+        [Fact]
+        public void K14_DraggingOnTheKitMovesTheLogo()
+        {
+            string logo;
+            KDMForm form = WithLogo(out logo);
+            PictureBox overall = F<PictureBox>(form, "pictureOverall");
+            Call(form, "pictureOverall_MouseDown", overall, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+            Call(form, "pictureOverall_MouseMove", overall, new MouseEventArgs(MouseButtons.Left, 0, 60, 30, 0));
+            Call(form, "pictureOverall_MouseUp", overall, new MouseEventArgs(MouseButtons.Left, 1, 60, 30, 0));
+            Call(form, "pictureOverall_MouseMove", overall, new MouseEventArgs(MouseButtons.None, 0, 90, 90, 0));
+            Assert.Equal(new[] { 50m, 20m }, new[] { F<NumericUpDown>(form, "numericXPosition").Value, F<NumericUpDown>(form, "numericYPosition").Value });
+            Assert.Equal(Argb(0, 0, 0), Pixel(form, 50, 20).ToArgb());
+            form.Dispose();
+        }
     }
 }

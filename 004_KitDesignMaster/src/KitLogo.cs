@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 
 namespace KitDesignMaster
@@ -22,8 +21,6 @@ namespace KitDesignMaster
         public bool ApplyColor;
         public Color Color = Color.White;
 
-        private static readonly RotateFlipType[] s_Flips = { RotateFlipType.RotateNoneFlipNone, RotateFlipType.RotateNoneFlipX, RotateFlipType.RotateNoneFlipY, RotateFlipType.RotateNoneFlipXY };
-
         public KitLogo(string fileName)
         {
             FileName = fileName;
@@ -43,25 +40,39 @@ namespace KitDesignMaster
         /// <summary>The image as it is drawn, before scaling: transparent, coloured, turned, flipped.</summary>
         public Bitmap Drawn()
         {
-            Bitmap drawn = new Bitmap(Image);
-            if (BlackTransparent)
-                drawn.MakeTransparent(Color.Black);
-            if (WhiteTransparent)
-                drawn.MakeTransparent(Color.White);
-            if (ApplyColor)
-                for (int y = 0; y < drawn.Height; y++)
-                    for (int x = 0; x < drawn.Width; x++)
-                    {
-                        Color c = drawn.GetPixel(x, y);
-                        drawn.SetPixel(x, y, Color.FromArgb(c.A, c.R * Color.R / 255, c.G * Color.G / 255, c.B * Color.B / 255));
-                    }
-            drawn.RotateFlip((RotateFlipType)Rotation);
-            drawn.RotateFlip(s_Flips[Flip]);
-            return drawn;
+            int width = Image.Width, height = Image.Height;
+            int[] pixels = LayerColors.Pixels(Image);
+            for (int p = 0; p < pixels.Length; p++)
+            {
+                Color c = Color.FromArgb(pixels[p]);
+                if ((BlackTransparent && c.R == 0 && c.G == 0 && c.B == 0) || (WhiteTransparent && c.R == 255 && c.G == 255 && c.B == 255))
+                    pixels[p] = 0;
+                else if (ApplyColor)
+                    pixels[p] = Color.FromArgb(c.A, c.R * Color.R / 255, c.G * Color.G / 255, c.B * Color.B / 255).ToArgb();
+            }
+            // Each quarter turn is clockwise: the pixel at (x, y) goes to (height - 1 - y, x).
+            for (int turn = 0; turn < Rotation; turn++)
+            {
+                int[] turned = new int[pixels.Length];
+                for (int y = 0; y < height; y++)
+                    for (int x = 0; x < width; x++)
+                        turned[x * height + height - 1 - y] = pixels[y * width + x];
+                pixels = turned;
+                int w = width;
+                width = height;
+                height = w;
+            }
+            int[] flipped = new int[pixels.Length];
+            for (int y = 0; y < height; y++)
+                for (int x = 0; x < width; x++)
+                    flipped[y * width + x] = pixels[((Flip & 2) != 0 ? height - 1 - y : y) * width + ((Flip & 1) != 0 ? width - 1 - x : x)];
+            return LayerColors.FromPixels(flipped, width, height);
         }
 
         public void Draw(Graphics g)
         {
+            g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
+            g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.Half;
             using (Bitmap drawn = Drawn())
                 g.DrawImage(drawn, X, Y, (float)(drawn.Width * ScaleX), (float)(drawn.Height * ScaleY));
         }

@@ -54,16 +54,29 @@ namespace KitDesignMaster
             return Math.Max(0, Math.Min(255, value));
         }
 
+        /// <summary>The image's pixels as 32-bit ARGB values, row by row.</summary>
+        public static int[] Pixels(Bitmap image)
+        {
+            BitmapData data = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            int[] pixels = new int[image.Width * image.Height];
+            Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
+            image.UnlockBits(data);
+            return pixels;
+        }
+
+        public static Bitmap FromPixels(int[] pixels, int width, int height)
+        {
+            Bitmap image = new Bitmap(width, height, PixelFormat.Format32bppArgb);
+            BitmapData data = image.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+            Marshal.Copy(pixels, 0, data.Scan0, pixels.Length);
+            image.UnlockBits(data);
+            return image;
+        }
+
         public Bitmap Apply(Bitmap source)
         {
             int[][] areas = { Shifted(Areas[0]), Shifted(Areas[1]), Shifted(Areas[2]) };
-            Bitmap result = new Bitmap(source.Width, source.Height, PixelFormat.Format32bppArgb);
-            using (Graphics g = Graphics.FromImage(result))
-                g.DrawImage(source, 0, 0, source.Width, source.Height);
-            Rectangle all = new Rectangle(0, 0, result.Width, result.Height);
-            BitmapData data = result.LockBits(all, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
-            int[] pixels = new int[result.Width * result.Height];
-            Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
+            int[] pixels = Pixels(source);
             for (int p = 0; p < pixels.Length; p++)
             {
                 Color c = Color.FromArgb(pixels[p]);
@@ -80,9 +93,7 @@ namespace KitDesignMaster
                         rgb[i] = Clamp((c.R * areas[0][i] + c.G * areas[1][i] + c.B * areas[2][i]) / 255);
                 pixels[p] = Color.FromArgb(c.A, rgb[0], rgb[1], rgb[2]).ToArgb();
             }
-            Marshal.Copy(pixels, 0, data.Scan0, pixels.Length);
-            result.UnlockBits(data);
-            return result;
+            return FromPixels(pixels, source.Width, source.Height);
         }
     }
 }
