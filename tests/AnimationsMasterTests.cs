@@ -185,16 +185,8 @@ namespace GamesGraphicsMedia.Tests
         [Fact]
         public void A8_HelpAboutAndExit()
         {
-            string opened = Path.Combine(TempFolder(), "opened.txt");
-            string viewer = Path.Combine(TempFolder(), "viewer.sh");
-            File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" > " + opened + "\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
-            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
             Form form = Open();
-            Field<ToolStripMenuItem>(form, "menuHelp").PerformClick();
-            for (int i = 0; i < 100 && !File.Exists(opened); i++)
-                System.Threading.Thread.Sleep(50);
-            Assert.Contains("AnimationsMaster.htm", File.ReadAllText(opened));
+            Assert.Contains("AnimationsMaster.htm", HelpOpened(() => Field<ToolStripMenuItem>(form, "menuHelp").PerformClick()));
 
             FifaControls.AboutForm about = Field<FifaControls.AboutForm>(form, "m_AboutForm");
             Assert.Single(Answering(DialogResult.OK, () => Field<ToolStripMenuItem>(form, "menuAbout").PerformClick()));

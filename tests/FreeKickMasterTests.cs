@@ -266,17 +266,9 @@ namespace GamesGraphicsMedia.Tests
         [Fact]
         public void F9_HelpAboutAndAdvanced()
         {
-            string opened = Path.Combine(TempFolder(), "opened.txt");
-            string viewer = Path.Combine(TempFolder(), "viewer.sh");
-            File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" > " + opened + "\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
-            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
             string folder;
             FreeKickForm form = Loaded(out folder);
-            Field<ToolStripMenuItem>(form, "helpToolStripMenuItem1").PerformClick();
-            for (int i = 0; i < 100 && !File.Exists(opened); i++)
-                System.Threading.Thread.Sleep(50);
-            Assert.Contains("FreeKickMaster.htm", File.ReadAllText(opened));
+            Assert.Contains("FreeKickMaster.htm", HelpOpened(() => Field<ToolStripMenuItem>(form, "helpToolStripMenuItem1").PerformClick()));
 
             Assert.Single(Answering(DialogResult.OK, () => Field<ToolStripMenuItem>(form, "aboutToolStripMenuItem").PerformClick()));
             FifaControls.AboutForm about = Field<FifaControls.AboutForm>(form, "m_AboutForm");

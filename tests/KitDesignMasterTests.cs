@@ -177,16 +177,8 @@ namespace GamesGraphicsMedia.Tests
         [Fact]
         public void K7_HelpAboutCloseAndExit()
         {
-            string opened = Path.Combine(TempFolder(), "opened.txt");
-            string viewer = Path.Combine(TempFolder(), "viewer.sh");
-            File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" > " + opened + "\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
-            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
             KDMForm form = Start();
-            Click(form, "helpToolStripMenuItem1");
-            for (int i = 0; i < 100 && !File.Exists(opened); i++)
-                System.Threading.Thread.Sleep(50);
-            Assert.Contains("KitDesignMaster.htm", File.ReadAllText(opened));
+            Assert.Contains("KitDesignMaster.htm", HelpOpened(() => Click(form, "helpToolStripMenuItem1")));
 
             Assert.Single(Answering(DialogResult.OK, () => Click(form, "aboutToolStripMenuItem")));
             Assert.Equal("Kit Design Master 10", F<FifaControls.AboutForm>(form, "m_AboutForm").labelProduct.Text);

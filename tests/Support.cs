@@ -94,6 +94,23 @@ namespace GamesGraphicsMedia.Tests
         }
 
         /// <summary>
+        /// Runs the action with a help viewer (MONO_HELP_VIEWER, which Help.ShowHelp starts on
+        /// Mono) that notes what it is asked to open, and returns that.
+        /// </summary>
+        public static string HelpOpened(Action action)
+        {
+            string opened = Path.Combine(TempFolder(), "opened.txt");
+            string viewer = Path.Combine(TempFolder(), "viewer.sh");
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" > " + opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            action();
+            for (int i = 0; i < 100 && !File.Exists(opened); i++)
+                System.Threading.Thread.Sleep(50);
+            return File.ReadAllText(opened);
+        }
+
+        /// <summary>
         /// After Application.Exit: runs a message loop, which takes the quit message Exit left
         /// behind so that later dialogs of other tests still open.
         /// </summary>
