@@ -72,6 +72,8 @@ namespace GamesGraphicsMedia.Tests
             file.Animations[103].Collecting.AddAnimation(file.Animations[60]);
             file.Animations[107].Collecting.RemoveAnimation(file.Animations[50]);
             file.Animations[105].Collecting.AddAnimation(file.Animations[61]);
+            file.Animations[153].Collecting.RemoveAnimation(file.Animations[85]);   // six-short entries
+            file.Animations[153].Collecting.AddAnimation(file.Animations[62]);
             file.Save();
             AnimationFile again = new AnimationFile(fileName);
             int[] Ids(int id) => again.Animations[id].Collecting.CollectedAnimations.Select(c => c.Id).ToArray();
@@ -79,6 +81,9 @@ namespace GamesGraphicsMedia.Tests
             Assert.Equal(new[] { 63 }, Ids(107));
             Assert.Equal(new[] { 36, 49, 62, 61 }, Ids(105));
             Assert.Equal(new[] { 15, 28, 41 }, Ids(102));
+            Assert.Equal(new[] { 72, 98, 62 }, Ids(153));
+            Assert.Equal(new[] { 10, 10, 0, 20, 20, 0, 30, 30, 0, 40, 40, 0, 50, 50, 0 },
+                new[] { 0, 2, 4, 6, 8 }.SelectMany(n => Field<int[]>(again.Animations[153].Collecting, "m_UnknownAdditional_" + n)));
         }
 
         static BinaryReader Record(int first, short type, int shorts)

@@ -115,12 +115,14 @@ namespace GamesGraphicsMedia.Tests
             Assert.True(breakButton.Enabled);
             breakButton.PerformClick();
             Assert.Equal(new[] { Name(10), Name(12) }, group.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.False(breakButton.Enabled);
 
             Select(List(form, "listViewAnimations"), Name(11));
             Assert.Equal(Name(11) + "\r\n", Field<TextBox>(form, "textEquivalence").Text);
             Assert.True(create.Enabled);
             create.PerformClick();
             Assert.Equal(new[] { Name(10), Name(11), Name(12) }, group.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.False(create.Enabled);
 
             Select(List(form, "listViewAnimations"), Name(102));
             Call(form, "listViewAnimations_DoubleClick", form, EventArgs.Empty);
@@ -148,9 +150,12 @@ namespace GamesGraphicsMedia.Tests
             Assert.True(remove.Enabled);
             remove.PerformClick();
             Assert.Equal(new[] { Name(15), Name(41) }, members.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.False(remove.Enabled);
             Assert.True(add.Enabled);
             add.PerformClick();
             Assert.Equal(new[] { Name(15), Name(41), Name(50) }, members.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.False(remove.Enabled);
+            Assert.True(add.Enabled);
 
             combo.SelectedIndex = 7;                 // animation 107 is of type 6
             Assert.False(add.Enabled);

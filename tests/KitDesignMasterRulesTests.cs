@@ -27,7 +27,7 @@ namespace GamesGraphicsMedia.Tests
             Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), moved[1]);
             Assert.Equal(new[] { 0, 2, 3, 6, 7 }.Select(i => original[i]), new[] { 0, 2, 3, 6, 7 }.Select(i => moved[i]));
 
-            LayerColors gains = new LayerColors { Gains = new[] { 0, 50, 100 } };
+            LayerColors gains = new LayerColors { Gains = new double[] { 0, 50, 100 } };
             int[] tinted = Colored(gains);
             Assert.Equal(Color.FromArgb(0, 125, 250).ToArgb(), tinted[3]);
             Assert.Equal(original.Where((c, i) => i != 3), tinted.Where((c, i) => i != 3));

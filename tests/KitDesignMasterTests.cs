@@ -85,6 +85,7 @@ namespace GamesGraphicsMedia.Tests
             {
                 Click(form, items[i]);
                 Assert.Equal(sizes[i], F<PictureBox>(form, "pictureOverall").Image.Size);
+                Assert.Equal(sizes[i], F<PictureBox>(form, "pictureOverall").ClientSize);
                 Assert.Equal(Color.FromArgb(0, 0, 0, 0), Pixel(form, 5, 5));
                 Assert.Equal(i == 3 || i == 4, F<ToolStripMenuItem>(form, "menuFonts").Available);
             }
@@ -219,7 +220,7 @@ namespace GamesGraphicsMedia.Tests
         public void K9_ColorWhiteTintsTheWhiteAndLeavesTheBlack()
         {
             KDMForm form = Start();
-            Open(form, "toolStripButtonLoadPattern", Image(Color.FromArgb(12, 0, 0), Color.FromArgb(255, 0, 0), Color.FromArgb(240, 240, 240)));
+            Open(form, "toolStripButtonLoadPattern", Image(Color.FromArgb(12, 0, 0), Color.FromArgb(255, 0, 0), Color.FromArgb(240, 240, 240), Color.White));
             F<TabControl>(form, "tabPatternColorChange").SelectedTab = F<TabPage>(form, "pageRgb");
             Track(form, "trackRedGain", 0);
             Assert.Equal(Argb(0, 240, 240), Pixel(form, 10, 1000).ToArgb());
@@ -233,9 +234,10 @@ namespace GamesGraphicsMedia.Tests
             F<Button>(form, "buttonResetWhite").PerformClick();
             Assert.Equal(new[] { 32, 16, 100 }, new[] { "trackWhiteSensitivity", "trackBlack", "trackRedGain" }.Select(t => F<TrackBar>(form, t).Value));
 
-            PickColor(form, "pictureNumberColor", Color.FromArgb(255, 0, 0));
-            Assert.Equal(Argb(240, 0, 0), Pixel(form, 10, 1000).ToArgb());
-            Assert.Equal(0, F<TrackBar>(form, "trackGreenGain").Value);
+            PickColor(form, "pictureNumberColor", Color.FromArgb(255, 128, 0));
+            Assert.Equal(Argb(255, 128, 0), Pixel(form, 500, 1000).ToArgb());
+            Assert.Equal(Argb(240, 120, 0), Pixel(form, 10, 1000).ToArgb());
+            Assert.Equal(50, F<TrackBar>(form, "trackGreenGain").Value);
             form.Dispose();
         }
 
@@ -272,17 +274,22 @@ namespace GamesGraphicsMedia.Tests
             Click(form, "menuJerseyFont");
             Assert.True(F<ToolStripMenuItem>(form, "menuFonts").Available);
             Open(form, "toolStripButtonLoadPattern", Image(Color.Transparent, Color.White));
+            Color[] colors = { Color.FromArgb(128, 0, 255), Green, Color.FromArgb(0, 128, 255), Color.FromArgb(255, 128, 0) };
+            for (int i = 0; i < 3; i++)
+                PickColor(form, "picturePatternColor" + (i + 1), colors[i]);
+            PickColor(form, "pictureNumberColor", colors[3]);
             string folder = TempFolder();
             FolderBrowserDialog dialog = F<FolderBrowserDialog>(form, "folderBrowserFonts");
             Answering(f => { dialog.SelectedPath = folder; return DialogResult.OK; }, () => Click(form, "createAllColorsToolStripMenuItem"));
-            Assert.Equal(new[] { "0000FF.png", "00FF00.png", "FF0000.png", "FFFFFF.png" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
-            using (Bitmap font = new Bitmap(Path.Combine(folder, "00FF00.png")))
-            {
-                Assert.Equal(new Size(512, 256), font.Size);
-                Assert.Equal(Green.ToArgb(), font.GetPixel(500, 10).ToArgb());
-                Assert.Equal(0, font.GetPixel(10, 10).A);
-            }
-            Assert.Equal(Color.White.ToArgb(), Pixel(form, 500, 10).ToArgb());
+            Assert.Equal(new[] { "0080FF.png", "00FF00.png", "8000FF.png", "FF8000.png" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
+            foreach (Color color in colors)
+                using (Bitmap font = new Bitmap(Path.Combine(folder, string.Format("{0:X2}{1:X2}{2:X2}.png", color.R, color.G, color.B))))
+                {
+                    Assert.Equal(new Size(512, 256), font.Size);
+                    Assert.Equal(color.ToArgb(), font.GetPixel(500, 10).ToArgb());
+                    Assert.Equal(0, font.GetPixel(10, 10).A);
+                }
+            Assert.Equal(Argb(255, 128, 0), Pixel(form, 500, 10).ToArgb());
             form.Dispose();
         }
 

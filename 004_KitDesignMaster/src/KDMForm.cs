@@ -317,7 +317,7 @@ namespace KitDesignMaster
 			comboLogo.Items.Clear();
 			ShowLogo(null);
 			menuFonts.Visible = design == JerseyFontDesign || design == ShortsFontDesign;
-			pictureOverall.Size = m_Size;
+			pictureOverall.ClientSize = m_Size;
 			ShowKit();
 		}
 
@@ -440,7 +440,7 @@ namespace KitDesignMaster
 			for (int i = 0; i < 3; i++)
 			{
 				layer.Hues[i].Value = (int)Math.Round(layer.Colors.Areas[i].GetHue()) % 360;
-				layer.Gains[i].Value = layer.Colors.Gains[i];
+				layer.Gains[i].Value = (int)Math.Round(layer.Colors.Gains[i]);
 			}
 			layer.Saturation.Value = layer.Colors.Saturation;
 			layer.Brightness.Value = layer.Colors.Brightness;
@@ -505,7 +505,7 @@ namespace KitDesignMaster
 			Color? color = PickColor(m_Pattern.Colors.WhiteColor);
 			if (color == null)
 				return;
-			m_Pattern.Colors.Gains = new[] { color.Value.R * 100 / 255, color.Value.G * 100 / 255, color.Value.B * 100 / 255 };
+			m_Pattern.Colors.Gains = new[] { color.Value.R * 100 / 255.0, color.Value.G * 100 / 255.0, color.Value.B * 100 / 255.0 };
 			ShowSettings(m_Pattern);
 		}
 
@@ -517,11 +517,11 @@ namespace KitDesignMaster
 		{
 			if (folderBrowserFonts.ShowDialog(this) != DialogResult.OK)
 				return;
-			int[] gains = m_Pattern.Colors.Gains;
+			double[] gains = m_Pattern.Colors.Gains;
 			List<Color> colors = new List<Color>(m_Pattern.Colors.Areas) { m_Pattern.Colors.WhiteColor };
 			foreach (Color color in colors)
 			{
-				m_Pattern.Colors.Gains = new[] { color.R * 100 / 255, color.G * 100 / 255, color.B * 100 / 255 };
+				m_Pattern.Colors.Gains = new[] { color.R * 100 / 255.0, color.G * 100 / 255.0, color.B * 100 / 255.0 };
 				LayerChanged(m_Pattern);
 				SaveKit(Path.Combine(folderBrowserFonts.SelectedPath, string.Format("{0:X2}{1:X2}{2:X2}.png", color.R, color.G, color.B)));
 			}

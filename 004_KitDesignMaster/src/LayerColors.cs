@@ -22,7 +22,7 @@ namespace KitDesignMaster
         public int Brightness;
         public int WhiteSensitivity = DefaultWhiteSensitivity;
         public int BlackLevel = DefaultBlackLevel;
-        public int[] Gains = { 100, 100, 100 };
+        public double[] Gains = { 100, 100, 100 };
 
         /// <summary>The colour of the hue (0 to 360) at full saturation and brightness.</summary>
         public static Color HueColor(int hue)
@@ -36,7 +36,13 @@ namespace KitDesignMaster
         /// <summary>The colour the white parts take from the gains.</summary>
         public Color WhiteColor
         {
-            get { return Color.FromArgb(Gains[0] * 255 / 100, Gains[1] * 255 / 100, Gains[2] * 255 / 100); }
+            get { return Color.FromArgb(Gained(255, 0), Gained(255, 1), Gained(255, 2)); }
+        }
+
+        /// <summary>The level of the channel after its gain, rounded to the nearest.</summary>
+        private int Gained(int level, int channel)
+        {
+            return (int)Math.Round(level * Gains[channel] / 100);
         }
 
         /// <summary>The area's colour after the saturation and brightness shifts, as r, g, b.</summary>
@@ -87,7 +93,7 @@ namespace KitDesignMaster
                     continue;
                 if (min >= 255 - WhiteSensitivity)
                     for (int i = 0; i < 3; i++)
-                        rgb[i] = rgb[i] * Gains[i] / 100;
+                        rgb[i] = Gained(rgb[i], i);
                 else
                     for (int i = 0; i < 3; i++)
                         rgb[i] = Clamp((c.R * areas[0][i] + c.G * areas[1][i] + c.B * areas[2][i]) / 255);

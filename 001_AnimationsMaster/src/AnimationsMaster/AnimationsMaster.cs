@@ -975,6 +975,7 @@ namespace AnimationsMaster
 			EquivalenceList equivList = new EquivalenceList(m_SelectedEquivalentAnimation, null);
 			m_SelectedEquivalentAnimation.EquivalenceList = equivList;
 			ShowEquivalence(m_CurrentEquivalenceAnimation);
+			ManageButtons();
 		}
 
 		private void buttonCreateEquivalence_Click(object sender, System.EventArgs e)
@@ -984,6 +985,7 @@ namespace AnimationsMaster
 			m_CurrentEquivalenceAnimation.EquivalenceList.InsertEquivalence(m_CurrentAnimation);
 			m_CurrentAnimation.EquivalenceList = m_CurrentEquivalenceAnimation.EquivalenceList;
 			ShowEquivalence(m_CurrentEquivalenceAnimation);
+			ManageButtons();
 		}
 
 		private void menuSave_Click(object sender, EventArgs e)
@@ -1050,6 +1052,7 @@ namespace AnimationsMaster
 				m_SelectedCollectedAnimation.CollectedByList.Remove(m_CurrentCollectingAnimation.Collecting);
 			}
 			ShowCollection(m_CurrentCollectingAnimation);
+			ManageButtons();
 		}
 
 		private void buttonAddToCollection_Click(object sender, System.EventArgs e)
@@ -1063,6 +1066,7 @@ namespace AnimationsMaster
 			}
 			m_CurrentAnimation.CollectedByList.Add(m_CurrentCollectingAnimation.Collecting);
 			ShowCollection(m_CurrentCollectingAnimation);
+			ManageButtons();
 		}
 
 		private void menuHelp_Click(object sender, EventArgs e)

@@ -317,6 +317,7 @@ namespace AnimationsMaster
 
             m_NCollectedAnimations--;
             Array.Resize(ref m_CollectedAnimations, m_NCollectedAnimations);
+            ResizeEntryData();
 
             return true;
         }
@@ -347,6 +348,17 @@ namespace AnimationsMaster
         {
             m_NCollectedAnimations++;
             Array.Resize(ref m_CollectedAnimations, m_NCollectedAnimations);
+            ResizeEntryData();
+            m_CollectedAnimations[m_NCollectedAnimations - 1] = addedAnimation;
+
+            return true;
+        }
+
+        /// <summary>
+        /// Fits the six-short entries' extra shorts to the entry count; an added entry's are zero.
+        /// </summary>
+        private void ResizeEntryData()
+        {
             if (m_UnknownAdditional_0 != null)
             {
                 Array.Resize(ref m_UnknownAdditional_0, m_NCollectedAnimations);
@@ -355,9 +367,6 @@ namespace AnimationsMaster
                 Array.Resize(ref m_UnknownAdditional_6, m_NCollectedAnimations);
                 Array.Resize(ref m_UnknownAdditional_8, m_NCollectedAnimations);
             }
-            m_CollectedAnimations[m_NCollectedAnimations - 1] = addedAnimation;
-
-            return true;
         }
 
     }
