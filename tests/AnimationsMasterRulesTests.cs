@@ -53,6 +53,9 @@ namespace GamesGraphicsMedia.Tests
             a[5].EquivalenceList.RemoveEquivalence(a[9]);
             Assert.Equal("5>7^5 7>-1^5", Links(a[5].EquivalenceList));
             Assert.False(a[5].EquivalenceList.RemoveEquivalence(a[2]));
+            EquivalenceList alone = new EquivalenceList(a[2], a);
+            Assert.True(alone.RemoveEquivalence(a[2]));
+            Assert.Empty(alone);
         }
 
         [Fact]
@@ -74,16 +77,40 @@ namespace GamesGraphicsMedia.Tests
             file.Animations[105].Collecting.AddAnimation(file.Animations[61]);
             file.Animations[153].Collecting.RemoveAnimation(file.Animations[85]);   // six-short entries
             file.Animations[153].Collecting.AddAnimation(file.Animations[62]);
+            file.Animations[107].Collecting.AddAnimation(file.Animations[64]);     // type 6
+            Assert.False(file.Animations[102].Collecting.RemoveAnimation(file.Animations[16]));
+            Assert.False(file.Animations[102].Collecting.AddAnimation(file.Animations[15]));
             file.Save();
             AnimationFile again = new AnimationFile(fileName);
             int[] Ids(int id) => again.Animations[id].Collecting.CollectedAnimations.Select(c => c.Id).ToArray();
             Assert.Equal(new[] { 22, 60 }, Ids(103));
-            Assert.Equal(new[] { 63 }, Ids(107));
+            Assert.Equal(new[] { 63, 64 }, Ids(107));
             Assert.Equal(new[] { 36, 49, 62, 61 }, Ids(105));
             Assert.Equal(new[] { 15, 28, 41 }, Ids(102));
             Assert.Equal(new[] { 72, 98, 62 }, Ids(153));
             Assert.Equal(new[] { 10, 10, 0, 20, 20, 0, 30, 30, 0, 40, 40, 0, 50, 50, 0 },
                 new[] { 0, 2, 4, 6, 8 }.SelectMany(n => Field<int[]>(again.Animations[153].Collecting, "m_UnknownAdditional_" + n)));
+        }
+
+        [Fact]
+        public void SaveWritesTheCollectionsAsReadWithUnknownIds()
+        {
+            // The first two collections swapped, and the first of them collecting id 5000, which
+            // names no animation.
+            byte[] original = GameFolder.Program.AnimList();
+            AnimationFile file = new AnimationFile(new BinaryReader(new MemoryStream(original)));
+            int offset = (int)Field<long>(file, "m_CollectionsOffset");
+            byte[] swapped = original.Take(offset).Concat(original.Skip(offset + 48).Take(52)).Concat(original.Skip(offset).Take(48)).Concat(original.Skip(offset + 100)).ToArray();
+            System.BitConverter.GetBytes(5000).CopyTo(swapped, offset + 52 + 44);
+            string fileName = Path.Combine(TempFolder(), "animlist.bin");
+            File.WriteAllBytes(fileName, swapped);
+            file = new AnimationFile(fileName);
+            Assert.Equal(new[] { 5000 }, file.Animations[100].Collecting.CollectedAnimations.Select(c => c.Id));
+            Assert.True(file.Save());
+            Assert.Equal(swapped, File.ReadAllBytes(fileName));
+            file.Animations[101].Collecting.RemoveAnimation(file.Animations[8]);
+            file.Save();
+            Assert.Equal(swapped.Length - 4, new FileInfo(fileName).Length);
         }
 
         static BinaryReader Record(int first, short type, int shorts)

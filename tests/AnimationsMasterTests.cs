@@ -52,6 +52,19 @@ namespace GamesGraphicsMedia.Tests
             form = new Form();
             Assert.Equal(File.ReadAllLines(Path.Combine(FifaEnvironment.LaunchDir, "AnimationsCalled.txt")), Field<ArrayList>(form, "m_Called").Cast<string>());
             form.Dispose();
+
+            string called = Path.Combine(FifaEnvironment.LaunchDir, "AnimationsCalled.txt");
+            File.Move(called, called + ".away");
+            try
+            {
+                form = new Form();
+                Assert.Empty(Field<ArrayList>(form, "m_Called"));
+                form.Dispose();
+            }
+            finally
+            {
+                File.Move(called + ".away", called);
+            }
         }
 
         [Fact]

@@ -89,6 +89,9 @@ namespace GamesGraphicsMedia.Tests
             Assert.Equal(new[] { "setplay_0", "setplay_1", "setplay_2", "setplay_3" }, combo.Items.Cast<Setplay>().Select(s => s.ToString()).OrderBy(n => n));
             Assert.Equal(0, combo.SelectedIndex);
             Assert.Equal("Corner", Text(form, "textAction"));
+            Setplay[] open = Setplays(form);
+            Assert.Equal(new[] { "Message 1" }, Choose(form, Field<ToolStripMenuItem>(form, "loadToolStripMenuItem"), SetplayFolder(), DialogResult.Cancel));
+            Assert.Same(open, Setplays(form));
 
             Assert.Equal(new[] { "Message 1", "Browse For Folder", "Message 10029" },
                 Choose(form, Field<ToolStripButton>(form, "buttonLoad"), TempFolder(), DialogResult.No));

@@ -1378,6 +1378,10 @@ namespace FreeKickMaster
                 {
                     CloseSetplays();
                 }
+                else
+                {
+                    return;
+                }
             }
             folderBrowser.Description = "Select a folder from which to load setplays files";
             // Loading always starts browsing at "Master" under the launch folder, unlike import
@@ -1635,7 +1639,15 @@ namespace FreeKickMaster
 		private void ToField()
 		{
             // Clear also removes the designer's ball and team icons. Only the ball is put back;
-            // the team pictures serve just as image sources through their resource names.
+            // the team pictures serve just as image sources through their resource names. The
+            // previous player icons are disposed, as they are not used again.
+            if (m_PlayerIcons != null)
+            {
+                foreach (PictureBox l_Icon in m_PlayerIcons)
+                {
+                    l_Icon.Dispose();
+                }
+            }
             panelField.Controls.Clear();
 			
             panelField.Controls.Add(pictureBall);

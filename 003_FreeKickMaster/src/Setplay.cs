@@ -38,23 +38,28 @@ namespace FreeKickMaster
             // The header is three int32 values, four int16 values (an unknown/value pair for each
             // of ball X and ball Y), an int32 standing count and a 32-byte name, followed by the
             // standings. Save must write the same order and widths.
-            m_ActionId = br.ReadInt32();
-            m_SchemeId = br.ReadInt32();
-            m_PositionId = br.ReadInt32();
-            m_UnkBallX = br.ReadInt16();
-            m_BallX = br.ReadInt16();
-            m_UnkBallY = br.ReadInt16();
-            m_BallY = br.ReadInt16();
-            m_NStandings = br.ReadInt32();
-            m_Name = br.ReadBytes(32);
+            try
+            {
+                m_ActionId = br.ReadInt32();
+                m_SchemeId = br.ReadInt32();
+                m_PositionId = br.ReadInt32();
+                m_UnkBallX = br.ReadInt16();
+                m_BallX = br.ReadInt16();
+                m_UnkBallY = br.ReadInt16();
+                m_BallY = br.ReadInt16();
+                m_NStandings = br.ReadInt32();
+                m_Name = br.ReadBytes(32);
 
-            // A negative count throws here.
-            m_Standings = new Standing[m_NStandings];
-            for (int i = 0; i < m_NStandings; i++)
-                m_Standings[i] = new Standing(br);
-
-            br.Close();
-            fs.Close();
+                // A negative count throws here.
+                m_Standings = new Standing[m_NStandings];
+                for (int i = 0; i < m_NStandings; i++)
+                    m_Standings[i] = new Standing(br);
+            }
+            finally
+            {
+                br.Close();
+                fs.Close();
+            }
 
         }
         //-------------------------------------------------------------------

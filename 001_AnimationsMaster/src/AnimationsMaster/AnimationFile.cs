@@ -104,9 +104,15 @@ namespace AnimationsMaster
             if (r == null)
                 return;
 
-            m_Loaded = Load(r);
-            r.Close();
-            fs.Close();
+            try
+            {
+                m_Loaded = Load(r);
+            }
+            finally
+            {
+                r.Close();
+                fs.Close();
+            }
             m_FileName = fileName;
         }
 
@@ -218,8 +224,8 @@ namespace AnimationsMaster
 
         public bool Save()
         {
-            // Opened without truncation, so sections are overwritten in place and the file length
-            // never shrinks.
+            // Opened without truncation, so sections are overwritten in place; the length is set
+            // after the remaining bytes, so a shorter collections section leaves no stale tail.
             FileStream fs = new FileStream(m_FileName, FileMode.Open, FileAccess.ReadWrite);
             if (fs == null)
                 return false;
@@ -235,12 +241,12 @@ namespace AnimationsMaster
 
             // save collections
             w.BaseStream.Position = m_CollectionsOffset;
-            for (int i = 0; i < m_NAnimations; i++)
-                if (m_Animations[i].Collecting != null)
-                    m_Animations[i].Collecting.Save(w);
+            for (int i = 0; i < m_Collections.Length; i++)
+                m_Collections[i].Save(w);
 
             // save remaining
             w.Write(m_Maps);
+            fs.SetLength(fs.Position);
 
             w.Close();
             fs.Close();

@@ -669,7 +669,12 @@ namespace AnimationsMaster
 			{
 				m_RootDir = RegistryInfo.GetInstallDir10();
 			}
-			// Load current called animations
+			// Load current called animations; without the file no animation is called.
+			m_Called = new ArrayList();
+			if (!File.Exists(FifaEnvironment.LaunchDir + "\\AnimationsCalled.txt"))
+			{
+				return;
+			}
 			FileStream fileStream =
 				new FileStream(FifaEnvironment.LaunchDir + "\\AnimationsCalled.txt",
 				FileMode.Open, FileAccess.Read);
@@ -686,12 +691,12 @@ namespace AnimationsMaster
 
 			// AnimationsCalled.txt is read one entry per line; SetIfCalled later uses these
 			// entries to mark each animation.
-			m_Called = new ArrayList();
 			string theLine;
 			while ((theLine = streamReader.ReadLine()) != null)
 			{
 				m_Called.Add(theLine);
 			}
+			streamReader.Close();
 		}
 
 		private void EnableMenus()
@@ -1058,8 +1063,12 @@ namespace AnimationsMaster
 		private void buttonAddToCollection_Click(object sender, System.EventArgs e)
 		{
 			// Both sides are updated, so the collection lists the animation and the animation
-			// lists the collection. CollectedByList is created here if it does not exist yet.
-			m_CurrentCollectingAnimation.Collecting.AddAnimation(m_CurrentAnimation);
+			// lists the collection. CollectedByList is created here if it does not exist yet. An
+			// animation already collected is not added again.
+			if (!m_CurrentCollectingAnimation.Collecting.AddAnimation(m_CurrentAnimation))
+			{
+				return;
+			}
 			if (m_CurrentAnimation.CollectedByList == null)
 			{
 				m_CurrentAnimation.CollectedByList = new List<Collection>();

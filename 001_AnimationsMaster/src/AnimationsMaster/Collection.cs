@@ -186,12 +186,15 @@ namespace AnimationsMaster
                     }
                     // find the associate animation and store it
                     Animation collectedAnimation = m_AnimationFile.GetAnimationById(collectedAnimationId);
-                    // An unknown id leaves a null slot in the array.
+                    // An unknown id is kept in an animation of its own, outside the file's list, so
+                    // Save writes it back.
                     if (collectedAnimation != null)
                     {
                         collectedAnimation.CollectedByList.Add(this);	// Store collection in Animation
                         m_CollectedAnimations[i] = collectedAnimation;
                     }
+                    else
+                        m_CollectedAnimations[i] = new Animation(collectedAnimationId);
                 }
             }
 
@@ -228,6 +231,8 @@ namespace AnimationsMaster
                         collectedAnimation.CollectedByList.Add(this);	// Store collection in Animation
                         m_CollectedAnimations[i] = collectedAnimation;
                     }
+                    else
+                        m_CollectedAnimations[i] = new Animation(collectedAnimationId);
 
                 }
                 // collection type 6 ------------------------------------------------------
@@ -295,8 +300,9 @@ namespace AnimationsMaster
         }
 
         /// <summary>
-        /// Refuses to drop the last remaining entry, so the collection never becomes empty. Entries
-        /// after the match move down one place and keep their order.
+        /// Refuses to drop the last remaining entry, so the collection never becomes empty, and an
+        /// animation it does not hold. Entries after the match move down one place and keep their
+        /// order.
         /// </summary>
         public bool RemoveAnimation(Animation removedAnimation)
         {
@@ -314,6 +320,8 @@ namespace AnimationsMaster
                     MoveEntryData(i, i - 1);
                 }
             }
+            if (!removed)
+                return false;
 
             m_NCollectedAnimations--;
             Array.Resize(ref m_CollectedAnimations, m_NCollectedAnimations);
@@ -342,20 +350,26 @@ namespace AnimationsMaster
         }
 
         /// <summary>
-        /// Appends at the end; duplicates are not checked.
+        /// Appends at the end; refuses an animation already collected.
         /// </summary>
         public bool AddAnimation(Animation addedAnimation)
         {
+            if (Array.IndexOf(m_CollectedAnimations, addedAnimation) >= 0)
+                return false;
             m_NCollectedAnimations++;
             Array.Resize(ref m_CollectedAnimations, m_NCollectedAnimations);
             ResizeEntryData();
             m_CollectedAnimations[m_NCollectedAnimations - 1] = addedAnimation;
+            // A type 6 row holds the id in its first short; the other shorts of an added row are zero.
+            if (m_Type6Arrays != null)
+                m_Type6Arrays[m_NCollectedAnimations - 1, 0] = addedAnimation.Id;
 
             return true;
         }
 
         /// <summary>
-        /// Fits the six-short entries' extra shorts to the entry count; an added entry's are zero.
+        /// Fits the six-short entries' extra shorts and the type 6 rows to the entry count; an
+        /// added entry's are zero.
         /// </summary>
         private void ResizeEntryData()
         {
@@ -366,6 +380,12 @@ namespace AnimationsMaster
                 Array.Resize(ref m_UnknownAdditional_4, m_NCollectedAnimations);
                 Array.Resize(ref m_UnknownAdditional_6, m_NCollectedAnimations);
                 Array.Resize(ref m_UnknownAdditional_8, m_NCollectedAnimations);
+            }
+            if (m_Type6Arrays != null)
+            {
+                int[,] rows = new int[m_NCollectedAnimations, 16];
+                Array.Copy(m_Type6Arrays, rows, Math.Min(m_Type6Arrays.Length, rows.Length));
+                m_Type6Arrays = rows;
             }
         }
 

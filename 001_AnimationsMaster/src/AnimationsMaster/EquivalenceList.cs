@@ -35,6 +35,9 @@ namespace AnimationsMaster
 
             int index = this.IndexOf(animation);
             this.Remove(animation);
+            // The only member leaves an empty list, with nothing to relink.
+            if (this.Count == 0)
+                return true;
             // Removing the last member ends the chain at its predecessor. A middle member is
             // bridged over, and removing the first needs no relink.
             if (index == this.Count)
