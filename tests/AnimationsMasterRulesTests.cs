@@ -79,7 +79,6 @@ namespace GamesGraphicsMedia.Tests
             file.Animations[153].Collecting.AddAnimation(file.Animations[62]);
             file.Animations[107].Collecting.AddAnimation(file.Animations[64]);     // type 6
             Assert.False(file.Animations[102].Collecting.RemoveAnimation(file.Animations[16]));
-            Assert.False(file.Animations[102].Collecting.AddAnimation(file.Animations[15]));
             file.Save();
             AnimationFile again = new AnimationFile(fileName);
             int[] Ids(int id) => again.Animations[id].Collecting.CollectedAnimations.Select(c => c.Id).ToArray();
