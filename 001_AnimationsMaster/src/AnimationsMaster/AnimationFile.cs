@@ -127,8 +127,8 @@ namespace AnimationsMaster
         /// </summary>
         public bool Load(BinaryReader r)
         {
-            int xIdentity = r.ReadInt32();
-            if (xIdentity != 0x0E)
+            int identity = r.ReadInt32();
+            if (identity != 0x0E)
                 return false;
 
             // attributes

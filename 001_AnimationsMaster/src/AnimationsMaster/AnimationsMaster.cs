@@ -28,7 +28,7 @@ namespace AnimationsMaster
 		private System.Windows.Forms.ToolStripMenuItem menuExit;
 		private System.Windows.Forms.StatusStrip statusStrip;
 		private System.Windows.Forms.TabControl tabControl1;
-		private System.Windows.Forms.TabPage AnalysiPage;
+		private System.Windows.Forms.TabPage AnalysisPage;
 		private System.Windows.Forms.TabPage EquivalencePage;
 		private System.Windows.Forms.ToolStripStatusLabel statusBar;
 		private System.Windows.Forms.ListView listViewAnimations;
@@ -86,7 +86,7 @@ namespace AnimationsMaster
 			this.statusStrip = new System.Windows.Forms.StatusStrip();
 			this.statusBar = new System.Windows.Forms.ToolStripStatusLabel();
 			this.tabControl1 = new System.Windows.Forms.TabControl();
-			this.AnalysiPage = new System.Windows.Forms.TabPage();
+			this.AnalysisPage = new System.Windows.Forms.TabPage();
 			this.textCollecting = new System.Windows.Forms.TextBox();
 			this.label4 = new System.Windows.Forms.Label();
 			this.textEquivalence = new System.Windows.Forms.TextBox();
@@ -120,7 +120,7 @@ namespace AnimationsMaster
 			this.menuStrip.SuspendLayout();
 			this.statusStrip.SuspendLayout();
 			this.tabControl1.SuspendLayout();
-			this.AnalysiPage.SuspendLayout();
+			this.AnalysisPage.SuspendLayout();
 			this.EquivalencePage.SuspendLayout();
 			this.toolStrip3.SuspendLayout();
 			this.toolStrip1.SuspendLayout();
@@ -237,7 +237,7 @@ namespace AnimationsMaster
 			// 
 			// tabControl1
 			// 
-			this.tabControl1.Controls.Add(this.AnalysiPage);
+			this.tabControl1.Controls.Add(this.AnalysisPage);
 			this.tabControl1.Controls.Add(this.EquivalencePage);
 			this.tabControl1.Controls.Add(this.CollectionPage);
 			this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -247,23 +247,23 @@ namespace AnimationsMaster
 			this.tabControl1.Size = new System.Drawing.Size(524, 599);
 			this.tabControl1.TabIndex = 2;
 			// 
-			// AnalysiPage
+			// AnalysisPage
 			// 
-			this.AnalysiPage.Controls.Add(this.textCollecting);
-			this.AnalysiPage.Controls.Add(this.label4);
-			this.AnalysiPage.Controls.Add(this.textEquivalence);
-			this.AnalysiPage.Controls.Add(this.label3);
-			this.AnalysiPage.Controls.Add(this.textCollectedBy);
-			this.AnalysiPage.Controls.Add(this.label2);
-			this.AnalysiPage.Controls.Add(this.textSequence);
-			this.AnalysiPage.Controls.Add(this.label1);
-			this.AnalysiPage.Location = new System.Drawing.Point(4, 22);
-			this.AnalysiPage.Name = "AnalysiPage";
-			this.AnalysiPage.Padding = new System.Windows.Forms.Padding(3);
-			this.AnalysiPage.Size = new System.Drawing.Size(516, 573);
-			this.AnalysiPage.TabIndex = 0;
-			this.AnalysiPage.Text = "Analysis";
-			this.AnalysiPage.UseVisualStyleBackColor = true;
+			this.AnalysisPage.Controls.Add(this.textCollecting);
+			this.AnalysisPage.Controls.Add(this.label4);
+			this.AnalysisPage.Controls.Add(this.textEquivalence);
+			this.AnalysisPage.Controls.Add(this.label3);
+			this.AnalysisPage.Controls.Add(this.textCollectedBy);
+			this.AnalysisPage.Controls.Add(this.label2);
+			this.AnalysisPage.Controls.Add(this.textSequence);
+			this.AnalysisPage.Controls.Add(this.label1);
+			this.AnalysisPage.Location = new System.Drawing.Point(4, 22);
+			this.AnalysisPage.Name = "AnalysisPage";
+			this.AnalysisPage.Padding = new System.Windows.Forms.Padding(3);
+			this.AnalysisPage.Size = new System.Drawing.Size(516, 573);
+			this.AnalysisPage.TabIndex = 0;
+			this.AnalysisPage.Text = "Analysis";
+			this.AnalysisPage.UseVisualStyleBackColor = true;
 			// 
 			// textCollecting
 			// 
@@ -597,8 +597,8 @@ namespace AnimationsMaster
 			this.statusStrip.ResumeLayout(false);
 			this.statusStrip.PerformLayout();
 			this.tabControl1.ResumeLayout(false);
-			this.AnalysiPage.ResumeLayout(false);
-			this.AnalysiPage.PerformLayout();
+			this.AnalysisPage.ResumeLayout(false);
+			this.AnalysisPage.PerformLayout();
 			this.EquivalencePage.ResumeLayout(false);
 			this.EquivalencePage.PerformLayout();
 			this.toolStrip3.ResumeLayout(false);
@@ -859,7 +859,6 @@ namespace AnimationsMaster
 					textEquivalence.Text = string.Empty;
 					foreach (Animation equivalentAnimation in m_CurrentAnimation.EquivalenceList)
 					{
-						int whoFrom = (int)equivalentAnimation.EquivalenceLink.UnknownFloat_06;
 						textEquivalence.Text += equivalentAnimation.ToString() + "\r\n";
 					}
 				}
@@ -977,8 +976,7 @@ namespace AnimationsMaster
 			// left.
 			m_CurrentEquivalenceAnimation.EquivalenceList.RemoveEquivalence(m_SelectedEquivalentAnimation);
 			m_SelectedEquivalentAnimation.EquivalenceLink.Reset();
-			EquivalenceList equivList = new EquivalenceList(m_SelectedEquivalentAnimation, null);
-			m_SelectedEquivalentAnimation.EquivalenceList = equivList;
+			m_SelectedEquivalentAnimation.EquivalenceList = new EquivalenceList(m_SelectedEquivalentAnimation, null);
 			ShowEquivalence(m_CurrentEquivalenceAnimation);
 			ManageButtons();
 		}

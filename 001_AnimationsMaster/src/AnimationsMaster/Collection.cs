@@ -129,32 +129,32 @@ namespace AnimationsMaster
             m_BasicAnimation = m_AnimationFile.GetAnimationByNameOffset(m_NameOffset);
             m_BasicAnimation.Collecting = this;		// Set pointer in Animation to this collection
 
-            m_Unknown_08 = (int)r.ReadInt16();
-            m_Unknown_0a = (int)r.ReadInt16();
-            m_Unknown_0c = (int)r.ReadInt16();
-            m_Unknown_0e = (int)r.ReadInt16();
-            m_Unknown_10 = (int)r.ReadInt16();
-            m_Unknown_12 = (int)r.ReadInt16();
+            m_Unknown_08 = r.ReadInt16();
+            m_Unknown_0a = r.ReadInt16();
+            m_Unknown_0c = r.ReadInt16();
+            m_Unknown_0e = r.ReadInt16();
+            m_Unknown_10 = r.ReadInt16();
+            m_Unknown_12 = r.ReadInt16();
             // Two extra shorts exist only when this field is nonzero; Save tests the same field.
             if (m_Unknown_0e != 0)
             {
-                m_Unknown_14_A = (int)r.ReadInt16();
-                m_Unknown_14_B = (int)r.ReadInt16();
+                m_Unknown_14_A = r.ReadInt16();
+                m_Unknown_14_B = r.ReadInt16();
             }
-            m_Unknown_14 = (int)r.ReadInt16();
-            m_Unknown_16 = (int)r.ReadInt16();
-            m_Unknown_18 = (int)r.ReadInt16();
-            m_Unknown_1a = (int)r.ReadInt16();
-            m_Unknown_1c = (int)r.ReadInt16();
+            m_Unknown_14 = r.ReadInt16();
+            m_Unknown_16 = r.ReadInt16();
+            m_Unknown_18 = r.ReadInt16();
+            m_Unknown_1a = r.ReadInt16();
+            m_Unknown_1c = r.ReadInt16();
             // Checked in debug builds only; release builds accept the values as they are.
             Debug.Assert(m_CollectionType == 13 || m_Unknown_1c == 0, "type not 13 only unknown1C");
-            m_Unknown_1e = (int)r.ReadInt16();
-            m_Unknown_20 = (int)r.ReadInt16();
-            m_Unknown_22 = (int)r.ReadInt16();
+            m_Unknown_1e = r.ReadInt16();
+            m_Unknown_20 = r.ReadInt16();
+            m_Unknown_22 = r.ReadInt16();
             Debug.Assert(m_CollectionType == 13 || m_Unknown_22 == 0, "type not 13 only unknown22");
-            m_Unknown_24 = (int)r.ReadInt16();
+            m_Unknown_24 = r.ReadInt16();
             Debug.Assert(m_CollectionType == 13 || m_Unknown_24 == 0, "type not 13 only unknown24");
-            m_Unknown_26 = (int)r.ReadInt16();
+            m_Unknown_26 = r.ReadInt16();
             Debug.Assert(m_CollectionType == 13 || m_Unknown_26 == 0, "type not 13 only unknown26");
 
             if (m_CollectionType != 6)
@@ -275,7 +275,7 @@ namespace AnimationsMaster
                         w.Write(m_CollectedAnimations[i].Id);
                     else
                     {
-                        w.Write((Int16)(m_CollectedAnimations[i]).Id);
+                        w.Write((Int16)m_CollectedAnimations[i].Id);
                         w.Write((Int16)m_UnknownAdditional_0[i]);
                         w.Write((Int16)m_UnknownAdditional_2[i]);
                         w.Write((Int16)m_UnknownAdditional_4[i]);
@@ -314,7 +314,7 @@ namespace AnimationsMaster
             {
                 if (m_CollectedAnimations[i] == removedAnimation)
                     removed = true;
-                else if (removed == true)
+                else if (removed)
                 {
                     m_CollectedAnimations[i - 1] = m_CollectedAnimations[i];
                     MoveEntryData(i, i - 1);

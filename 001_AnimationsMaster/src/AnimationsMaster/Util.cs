@@ -83,12 +83,8 @@ namespace AnimationsMaster
 
         public static double FieldXToMeters(int p)
         {
-            double p1 = (double)(p - 8.0);
-            p1 *= ((double)76 / 368);
-            p1 -= 38.0;
-
             // Inverse of MetersToFieldX: 192 gives 0 m.
-            return (double)(((p - 16 + 8) * 76.0 / 368) - 38.0);
+            return ((p - 16 + 8) * 76.0 / 368) - 38.0;
         }
 
         public static int MetersToFieldY(double m)
@@ -99,11 +95,7 @@ namespace AnimationsMaster
 
         public static double FieldYToMeters(int p)
         {
-            double p1 = (double)(p - 8.0);
-            p1 *= ((double)110 / 518);
-            p1 = 55.0 - p1;
-
-            return (double)(55.0 - ((p - 16 + 8) * 110.0 / 518));
+            return 55.0 - ((p - 16 + 8) * 110.0 / 518);
         }
 
         public static int FileToFieldX(int i)
