@@ -66,7 +66,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F1_StartOpensTheFileTableOrSaysTheGameIsMissing()
+        public void StartOpensTheFileTableOrSaysTheGameIsMissing()
         {
             FreeKickForm form = Start();
             Assert.True(Field<ToolStripMenuItem>(form, "importToolStripMenuItem").Enabled);
@@ -81,7 +81,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F2_LoadListsTheFolderOrSaysItHasNoSetplays()
+        public void LoadListsTheFolderOrSaysItHasNoSetplays()
         {
             string folder;
             FreeKickForm form = Loaded(out folder);
@@ -99,7 +99,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F3_BrowsingFillsThePanelsAndTheField()
+        public void BrowsingFillsThePanelsAndTheField()
         {
             string folder;
             FreeKickForm form = Loaded(out folder);
@@ -134,7 +134,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F4_DraggingAndTheMovementSpinnersEdit()
+        public void DraggingAndTheMovementSpinnersEdit()
         {
             string folder;
             FreeKickForm form = Loaded(out folder);
@@ -160,7 +160,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F5_RandomizeChangesOnlyWhatItNames()
+        public void RandomizeChangesOnlyWhatItNames()
         {
             string folder;
             FreeKickForm form = Loaded(out folder);
@@ -186,12 +186,12 @@ namespace GamesGraphicsMedia.Tests
             check("randomizeAllPositionsToolStripMenuItem", true, false, false, false);
             check("randomizeThisPositionsToolStripMenuItem", true, false, true, false);
             check("randomizeThisMovementsToolStripMenuItem", false, true, true, false);
-            check("buttonrandomizeSetplay", true, true, true, true);
+            check("buttonRandomizeSetplay", true, true, true, true);
             form.Dispose();
         }
 
         [Fact]
-        public void F6_SaveWritesEverySetplayAndCloseAndExitAsk()
+        public void SaveWritesEverySetplayAndCloseAndExitAsk()
         {
             string folder;
             FreeKickForm form = Loaded(out folder);
@@ -229,7 +229,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F7_ExportWritesEverySetplayOfTheGame()
+        public void ExportWritesEverySetplayOfTheGame()
         {
             FreeKickForm form = Start();
             string folder = TempFolder();
@@ -241,7 +241,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F8_ImportReplacesTheGamesSetplays()
+        public void ImportReplacesTheGamesSetplays()
         {
             FreeKickForm form = Start();
             string game = Environment.GetEnvironmentVariable("GAME_INSTALL_DIR");
@@ -267,7 +267,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void F9_HelpAboutAndAdvanced()
+        public void HelpAboutAndAdvanced()
         {
             string folder;
             FreeKickForm form = Loaded(out folder);

@@ -122,7 +122,7 @@ namespace FreeKickMaster
         private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem fIFA08ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fifaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem importToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
@@ -137,7 +137,7 @@ namespace FreeKickMaster
         private System.Windows.Forms.ToolStripButton buttonSave;
         private System.Windows.Forms.ToolStripButton buttonClose;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripButton buttonrandomizeSetplay;
+        private System.Windows.Forms.ToolStripButton buttonRandomizeSetplay;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton buttonImport;
         private System.Windows.Forms.ToolStripButton buttonExport;
@@ -261,7 +261,7 @@ namespace FreeKickMaster
             this.buttonSave = new System.Windows.Forms.ToolStripButton();
             this.buttonClose = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.buttonrandomizeSetplay = new System.Windows.Forms.ToolStripButton();
+            this.buttonRandomizeSetplay = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.buttonImport = new System.Windows.Forms.ToolStripButton();
             this.buttonExport = new System.Windows.Forms.ToolStripButton();
@@ -285,7 +285,7 @@ namespace FreeKickMaster
             this.randomizeThisMovementsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.randomizeThisPositionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.fIFA08ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fifaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.importToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -974,7 +974,7 @@ namespace FreeKickMaster
             this.buttonSave,
             this.buttonClose,
             this.toolStripSeparator1,
-            this.buttonrandomizeSetplay,
+            this.buttonRandomizeSetplay,
             this.toolStripSeparator2,
             this.buttonImport,
             this.buttonExport});
@@ -1020,15 +1020,15 @@ namespace FreeKickMaster
             this.toolStripSeparator1.Padding = new System.Windows.Forms.Padding(3, 0, 3, 0);
             this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
             // 
-            // buttonrandomizeSetplay
+            // buttonRandomizeSetplay
             // 
-            this.buttonrandomizeSetplay.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.buttonrandomizeSetplay.Image = ((System.Drawing.Image)(resources.GetObject("buttonrandomizeSetplay.Image")));
-            this.buttonrandomizeSetplay.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.buttonrandomizeSetplay.Name = "buttonrandomizeSetplay";
-            this.buttonrandomizeSetplay.Size = new System.Drawing.Size(23, 22);
-            this.buttonrandomizeSetplay.Text = "Randomize This Setplay";
-            this.buttonrandomizeSetplay.Click += new System.EventHandler(this.buttonRandomizeSetplay_Click);
+            this.buttonRandomizeSetplay.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.buttonRandomizeSetplay.Image = ((System.Drawing.Image)(resources.GetObject("buttonRandomizeSetplay.Image")));
+            this.buttonRandomizeSetplay.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.buttonRandomizeSetplay.Name = "buttonRandomizeSetplay";
+            this.buttonRandomizeSetplay.Size = new System.Drawing.Size(23, 22);
+            this.buttonRandomizeSetplay.Text = "Randomize This Setplay";
+            this.buttonRandomizeSetplay.Click += new System.EventHandler(this.buttonRandomizeSetplay_Click);
             // 
             // toolStripSeparator2
             // 
@@ -1158,7 +1158,7 @@ namespace FreeKickMaster
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.setplaysToolStripMenuItem,
-            this.fIFA08ToolStripMenuItem,
+            this.fifaToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -1232,7 +1232,7 @@ namespace FreeKickMaster
             this.randomizeThisMovementsToolStripMenuItem.Name = "randomizeThisMovementsToolStripMenuItem";
             this.randomizeThisMovementsToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
             this.randomizeThisMovementsToolStripMenuItem.Text = "Randomize Setplay Movements";
-            this.randomizeThisMovementsToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.randomizeThisMovementsToolStripMenuItem.Click += new System.EventHandler(this.randomizeThisMovementsToolStripMenuItem_Click);
             // 
             // randomizeThisPositionsToolStripMenuItem
             // 
@@ -1251,15 +1251,15 @@ namespace FreeKickMaster
             this.exitToolStripMenuItem.Text = "Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.menuExit_Click);
             // 
-            // fIFA08ToolStripMenuItem
+            // fifaToolStripMenuItem
             // 
-            this.fIFA08ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fifaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.importToolStripMenuItem,
             this.exportToolStripMenuItem,
             this.selectToolStripMenuItem});
-            this.fIFA08ToolStripMenuItem.Name = "fIFA08ToolStripMenuItem";
-            this.fIFA08ToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
-            this.fIFA08ToolStripMenuItem.Text = "FIFA";
+            this.fifaToolStripMenuItem.Name = "fifaToolStripMenuItem";
+            this.fifaToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
+            this.fifaToolStripMenuItem.Text = "FIFA";
             // 
             // importToolStripMenuItem
             // 
@@ -1425,7 +1425,7 @@ namespace FreeKickMaster
 			randomizeThisPositionsToolStripMenuItem.Enabled = enable;
             randomizeThisMovementsToolStripMenuItem.Enabled = enable;
 			randomizeToolStripMenuItem.Enabled         = enable;
-			buttonrandomizeSetplay.Enabled             = enable;
+			buttonRandomizeSetplay.Enabled             = enable;
 			buttonSave.Enabled                         = enable;
 			buttonLoad.Enabled                         = enable;
 			buttonClose.Enabled                        = enable;
@@ -1455,10 +1455,10 @@ namespace FreeKickMaster
                 return false;
             }
             m_Setplays = new Setplay[l_SetplayFiles.Length];
-            for (int Setplays = 0; Setplays < l_SetplayFiles.Length; Setplays++)
+            for (int l_Index = 0; l_Index < l_SetplayFiles.Length; l_Index++)
             {
-                string l_Name = l_SetplayFiles[Setplays];
-                m_Setplays[Setplays] = new Setplay(l_Name);
+                string l_Name = l_SetplayFiles[l_Index];
+                m_Setplays[l_Index] = new Setplay(l_Name);
             }
 			return true;
 		}
@@ -1631,8 +1631,8 @@ namespace FreeKickMaster
             m_MovementSema = false;
             // The spinners accept only -50 to 50 metres with one decimal; setting Value outside
             // that range throws ArgumentOutOfRangeException.
-            numericMovementX.Value = (decimal)(double) Util.FileToMeters(m_CurrentMovement.m_X);
-            numericMovementY.Value = (decimal)(double) Util.FileToMeters(m_CurrentMovement.m_Y);
+            numericMovementX.Value = (decimal)Util.FileToMeters(m_CurrentMovement.m_X);
+            numericMovementY.Value = (decimal)Util.FileToMeters(m_CurrentMovement.m_Y);
             m_MovementSema = true;
         }
 
@@ -1660,18 +1660,18 @@ namespace FreeKickMaster
             m_PlayerIcons = new PictureBox[m_CurrentSetplay.m_NStandings];
             for (int l_Index = 0; l_Index < m_CurrentSetplay.m_NStandings; l_Index++)
             {
-                bool l_Attak = false;
-                bool l_Deffence = false;
-                for (int l_PIndx = 0; l_PIndx < m_CurrentSetplay.m_Standings[l_Index].m_NPlayers; l_PIndx++)
+                bool l_Attack = false;
+                bool l_Defence = false;
+                for (int l_PlayerIndex = 0; l_PlayerIndex < m_CurrentSetplay.m_Standings[l_Index].m_NPlayers; l_PlayerIndex++)
                 {
                     // Team 0 counts as attacking; every other value counts as defending.
-                    if (m_CurrentSetplay.m_Standings[l_Index].m_Players[l_PIndx].m_Team == 0)
+                    if (m_CurrentSetplay.m_Standings[l_Index].m_Players[l_PlayerIndex].m_Team == 0)
                     {
-                        l_Attak = true;
+                        l_Attack = true;
                     }
                     else
                     {
-                        l_Deffence = true;
+                        l_Defence = true;
                     }
                 }
                 m_PlayerIcons[l_Index] = new PictureBox();
@@ -1680,15 +1680,15 @@ namespace FreeKickMaster
                 panelField.Controls.Add(m_PlayerIcons[l_Index]);
                 // A standing with no players sets neither flag, and its icon stays without an
                 // image.
-                if (l_Attak && l_Deffence)
+                if (l_Attack && l_Defence)
                 {
                     m_PlayerIcons[l_Index].Image = (System.Drawing.Image)(resources.GetObject("pictureBoth.Image"));
                 }
-                else if (l_Attak)
+                else if (l_Attack)
                 {
                     m_PlayerIcons[l_Index].Image = (System.Drawing.Image)(resources.GetObject("pictureAttack.Image"));
                 }
-                else if (l_Deffence)
+                else if (l_Defence)
                 {
                     m_PlayerIcons[l_Index].Image = (System.Drawing.Image)(resources.GetObject("pictureDefence.Image"));
                 }
@@ -1898,7 +1898,7 @@ namespace FreeKickMaster
             m_MovingPictureIndex = -1;
             for (int l_Index = 0; l_Index < m_CurrentSetplay.m_NStandings; l_Index++)
             {
-                if ((object)m_MovingPicture == (object)m_PlayerIcons[l_Index])
+                if (m_MovingPicture == m_PlayerIcons[l_Index])
                 {
                     m_MovingPictureIndex = l_Index;
                     // Selecting the dragged standing in the spinner raises ValueChanged and shows
@@ -1911,37 +1911,36 @@ namespace FreeKickMaster
 
         private void MovePicture(System.Windows.Forms.MouseEventArgs e, PictureBox picture)
         {
-            int Increment, FieldX, FieldY;
+            int IncrementX, IncrementY;
 
             // e.X is relative to the dragged 16-pixel icon, so subtracting 8 keeps its centre
             // under the cursor. The result is a step, not a position. Example: an icon at X 100
             // with the cursor at e.X 12 gets a step of 4 and moves to X 104.
-            Increment = e.X - 8;
-            if ((picture.Location.X + Increment) < 0)
+            IncrementX = e.X - 8;
+            if ((picture.Location.X + IncrementX) < 0)
             {
-                Increment = -picture.Location.X;
+                IncrementX = -picture.Location.X;
             }
             // The top-left corner stays within 0..384 horizontally and 0..534 vertically so the
             // icon remains on the field panel. Example: an icon at 380 with a step of 12 is held
             // at 384.
-            if ((picture.Location.X + Increment) > 384)
+            if ((picture.Location.X + IncrementX) > 384)
             {
-                Increment = 384 - picture.Location.X;
+                IncrementX = 384 - picture.Location.X;
             }
 
-            // FieldY holds the vertical step here, not a field position.
-            FieldY = e.Y - 8;
-            if ((picture.Location.Y + FieldY) < 0)
+            IncrementY = e.Y - 8;
+            if ((picture.Location.Y + IncrementY) < 0)
             {
-                FieldY = -picture.Location.Y;
+                IncrementY = -picture.Location.Y;
             }
-            if ((picture.Location.Y + FieldY) > 534)
+            if ((picture.Location.Y + IncrementY) > 534)
             {
-                FieldY = 534 - picture.Location.Y;
+                IncrementY = 534 - picture.Location.Y;
             }
 
-            m_PictureLocation.X = picture.Location.X + Increment;
-            m_PictureLocation.Y = picture.Location.Y + FieldY;
+            m_PictureLocation.X = picture.Location.X + IncrementX;
+            m_PictureLocation.Y = picture.Location.Y + IncrementY;
             if (m_PictureLocation.X < 0)
             {
                 m_PictureLocation.X = 0;
@@ -2113,7 +2112,7 @@ namespace FreeKickMaster
 			SetplayToPanel();
 		}
 
-		private void toolStripMenuItem1_Click( object sender, System.EventArgs e )
+		private void randomizeThisMovementsToolStripMenuItem_Click( object sender, System.EventArgs e )
 		{
 			m_CurrentSetplay.RandomizeMovements();
 			SetplayToPanel();
