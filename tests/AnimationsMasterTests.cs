@@ -39,7 +39,7 @@ namespace GamesGraphicsMedia.Tests
         static string Name(int id) { return id + " " + GameFolder.Program.AnimationName(id); }
 
         [Fact]
-        public void A1_StartReadsTheCalledListOrSaysTheGameIsMissing()
+        public void StartReadsTheCalledListOrSaysTheGameIsMissing()
         {
             Environment.SetEnvironmentVariable("GAME_INSTALL_DIR", null);
             Form form = null;
@@ -68,7 +68,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void A2_OpenExportsAndListsEveryAnimationColouredByCall()
+        public void OpenExportsAndListsEveryAnimationColouredByCall()
         {
             Form form = Open();
             Assert.True(File.Exists(Path.Combine(FifaEnvironment.ExportFolder, "animlist.bin")));
@@ -84,7 +84,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void A3_FilterNarrowsTheList()
+        public void FilterNarrowsTheList()
         {
             Form form = Open();
             Field<ToolStripTextBox>(form, "textFilter").Text = "shot_";
@@ -99,7 +99,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void A4_SelectionFillsTheAnalysis()
+        public void SelectionFillsTheAnalysis()
         {
             Form form = Open();
             Select(List(form, "listViewAnimations"), Name(30));
@@ -112,7 +112,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void A5_EquivalencesBreakAndJoin()
+        public void EquivalencesBreakAndJoin()
         {
             Form form = Open();
             Tab(form, "EquivalencePage");
@@ -145,7 +145,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void A6_CollectionsRemoveAndAdd()
+        public void CollectionsRemoveAndAdd()
         {
             Form form = Open();
             Tab(form, "CollectionPage");
@@ -176,7 +176,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void A7_SaveWritesTheEditsBackIntoTheArchive()
+        public void SaveWritesTheEditsBackIntoTheArchive()
         {
             Form form = Open();
             Tab(form, "EquivalencePage");
@@ -201,7 +201,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void A8_HelpAboutAndExit()
+        public void HelpAboutAndExit()
         {
             Form form = Open();
             Assert.Contains("AnimationsMaster.htm", HelpOpened(() => Field<ToolStripMenuItem>(form, "menuHelp").PerformClick()));

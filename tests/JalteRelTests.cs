@@ -59,7 +59,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void J1_UpdateGraphicsRenamesEveryFileOfEachType()
+        public void UpdateGraphicsRenamesEveryFileOfEachType()
         {
             foreach (KeyValuePair<string, Func<int, string[]>> type in s_Files)
             {
@@ -72,7 +72,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void J1_TakenTargetsEqualIdsAndUnknownTypesRenameNothing()
+        public void TakenTargetsEqualIdsAndUnknownTypesRenameNothing()
         {
             string[] files = { Net.NetFileName(900001), Net.NetFileName(900002), Grass.GrassFileName(900001) };
             Write(files);

@@ -65,7 +65,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K1_StartOpensTheWindow()
+        public void StartOpensTheWindow()
         {
             KDMForm form = Start();
             Assert.Equal(new[] { "Pattern", "Shorts", "Socks", "Collar", "Logos" }, F<TabControl>(form, "tabLayers").TabPages.Cast<TabPage>().Select(p => p.Text));
@@ -75,7 +75,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K2_NewMakesAnEmptyDesignOfEachKind()
+        public void NewMakesAnEmptyDesignOfEachKind()
         {
             KDMForm form = Start();
             Open(form, "toolStripButtonLoadPattern", Image(Color.Red));
@@ -94,7 +94,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K3_LayersLoadAndRemoveAndDrawInOrder()
+        public void LayersLoadAndRemoveAndDrawInOrder()
         {
             KDMForm form = Start();
             Open(form, "toolStripButtonLoadPattern", Image(Color.Red));
@@ -114,7 +114,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K4_ViewShowsTheCurrentLayerTheBasicKitOrTheKitWithLogos()
+        public void ViewShowsTheCurrentLayerTheBasicKitOrTheKitWithLogos()
         {
             KDMForm form = Start();
             Open(form, "toolStripButtonLoadPattern", Image(Color.Red));
@@ -133,7 +133,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K5_SaveWritesThePngOrBmpKitWithLogos()
+        public void SaveWritesThePngOrBmpKitWithLogos()
         {
             KDMForm form = Start();
             Open(form, "toolStripButtonLoadPattern", Image(Color.Red));
@@ -156,7 +156,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K6_The3DViewGetsTheKitAndTheChoices()
+        public void The3DViewGetsTheKitAndTheChoices()
         {
             KDMForm form = Start();
             Open(form, "toolStripButtonLoadPattern", Image(Color.Red));
@@ -176,7 +176,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K7_HelpAboutCloseAndExit()
+        public void HelpAboutCloseAndExit()
         {
             KDMForm form = Start();
             Assert.Contains("KitDesignMaster.htm", HelpOpened(() => Click(form, "helpToolStripMenuItem1")));
@@ -199,7 +199,7 @@ namespace GamesGraphicsMedia.Tests
         static int Argb(int r, int g, int b) { return Color.FromArgb(r, g, b).ToArgb(); }
 
         [Fact]
-        public void K8_ChangeColorsMapsTheAreasHues()
+        public void ChangeColorsMapsTheAreasHues()
         {
             KDMForm form = Start();
             Open(form, "toolStripButtonLoadPattern", Image());
@@ -217,7 +217,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K9_ColorWhiteTintsTheWhiteAndLeavesTheBlack()
+        public void ColorWhiteTintsTheWhiteAndLeavesTheBlack()
         {
             KDMForm form = Start();
             Open(form, "toolStripButtonLoadPattern", Image(Color.FromArgb(12, 0, 0), Color.FromArgb(255, 0, 0), Color.FromArgb(240, 240, 240), Color.White));
@@ -242,7 +242,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K10_ColorPicturesShowAndSetTheAreasColours()
+        public void ColorPicturesShowAndSetTheAreasColours()
         {
             KDMForm form = Start();
             Assert.False(F<PictureBox>(form, "picturePatternColor1").Visible);
@@ -267,7 +267,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K11_CreateAllColorsWritesTheFontInEachColour()
+        public void CreateAllColorsWritesTheFontInEachColour()
         {
             KDMForm form = Start();
             Assert.False(F<ToolStripMenuItem>(form, "menuFonts").Available);
@@ -304,7 +304,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K12_LogosAddRemoveReloadAndSelect()
+        public void LogosAddRemoveReloadAndSelect()
         {
             string logo;
             KDMForm form = WithLogo(out logo);
@@ -330,7 +330,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K13_TheLogosSettingsChangeHowItIsDrawn()
+        public void TheLogosSettingsChangeHowItIsDrawn()
         {
             string logo;
             KDMForm form = WithLogo(out logo);
@@ -367,7 +367,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void K14_DraggingOnTheKitMovesTheLogo()
+        public void DraggingOnTheKitMovesTheLogo()
         {
             string logo;
             KDMForm form = WithLogo(out logo);

@@ -17,7 +17,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void S1_SortsByTheColumnInTheOrder()
+        public void SortsByTheColumnInTheOrder()
         {
             Assert.Equal("1 2 3", Sorted(new ListViewItemComparer(), "2", "3", "1"));
             Assert.Equal("3 2 1", Sorted(new ListViewItemComparer(1, SortOrder.Descending), "2", "3", "1"));
@@ -25,7 +25,7 @@ namespace GamesGraphicsMedia.Tests
         }
 
         [Fact]
-        public void S1_NumericDescendingAndNonNumbers()
+        public void NumericDescendingAndNonNumbers()
         {
             Assert.Equal("10 9", Sorted(new ListViewItemComparer(1, SortOrder.Ascending), "9", "10"));
             Assert.Equal("9 10", Sorted(new ListViewItemComparer(1, SortOrder.Ascending, true), "10", "9"));
